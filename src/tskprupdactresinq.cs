@@ -2257,7 +2257,7 @@ namespace tskprupdact_
                 IMessage IMsgManager = ISManager.GetMessageObject();
                 IMsgManager.AddMessage(sErrNumber, sErrMessage, sMethod, "", "5");
             }
-            catch (Exception e)
+            catch (Exception)
             {
                 // Do not perform any operation
             }
